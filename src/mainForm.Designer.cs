@@ -18,6 +18,7 @@ namespace 三花串口监控软件_renmetec
             this.com = new System.Windows.Forms.DataGridViewButtonColumn();
             this.column4 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.btnEEread = new System.Windows.Forms.Button();
+            this.btnEEwrite = new System.Windows.Forms.Button();
             this.labShow = new System.Windows.Forms.Label();
             this.groupBox7 = new System.Windows.Forms.GroupBox();
             this.label68 = new System.Windows.Forms.Label();
@@ -320,6 +321,7 @@ namespace 三花串口监控软件_renmetec
             // 
             this.tabPage1.Controls.Add(this.dataGridView1);
             this.tabPage1.Controls.Add(this.btnEEread);
+            this.tabPage1.Controls.Add(this.btnEEwrite);
             this.tabPage1.Controls.Add(this.labShow);
             this.tabPage1.Location = new System.Drawing.Point(4, 22);
             this.tabPage1.Name = "tabPage1";
@@ -393,6 +395,16 @@ namespace 三花串口监控软件_renmetec
             this.btnEEread.Text = "Read";
             this.btnEEread.UseVisualStyleBackColor = true;
             this.btnEEread.Click += new System.EventHandler(this.btnEEread_Click);
+            // 
+            // btnEEwrite
+            // 
+            this.btnEEwrite.Location = new System.Drawing.Point(230, 5);
+            this.btnEEwrite.Name = "btnEEwrite";
+            this.btnEEwrite.Size = new System.Drawing.Size(97, 23);
+            this.btnEEwrite.TabIndex = 39;
+            this.btnEEwrite.Text = "Write";
+            this.btnEEwrite.UseVisualStyleBackColor = true;
+            this.btnEEwrite.Click += new System.EventHandler(this.btnEEwrite_Click);
             // 
             // labShow
             // 

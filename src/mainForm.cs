@@ -269,6 +269,7 @@ namespace 三花串口监控软件_renmetec
         private TextBox txt45000;
         private SerialPort serialPort1;
         private Button btnEEread;
+        private Button btnEEwrite;
         private TextBox txt36000;
         private Button button43;
         private Button button21;

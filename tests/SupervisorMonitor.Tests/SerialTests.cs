@@ -110,6 +110,25 @@ namespace SupervisorMonitor.Tests
         }
 
         [Fact]
+        public void WriteAllSendsTheWholeGridToTheParameterBlock()
+        {
+            using (Controller controller = new Controller())
+            using (FormDriver ui = new FormDriver())
+            {
+                ui.OpenPort();
+                ReadParameters(ui);
+                ui.EditCell(5, 2, "7");
+                ui.Click("btnEEwrite");
+                Assert.True(ui.WaitFor(() => Count(ui, "Successful Write") == 1));
+                Assert.Contains("write 50 count 60", controller.Lines);
+
+                ui.Grid.Rows[5].Cells[2].Value = "0";
+                ReadParameters(ui);
+                Assert.Equal(new object[] { "50", "7", "18" }, new[] { 0, 5, 100 }.Select(row => ui.Grid.Rows[row].Cells[2].Value));
+            }
+        }
+
+        [Fact]
         public void OverridesWriteTheirFlaggedValueAndUntickingClearsIt()
         {
             using (Controller controller = new Controller())
