@@ -75,6 +75,28 @@ namespace SupervisorMonitor.Tests
         }
 
         [Fact]
+        public void ADpUnitRelabelsTheWindowAndNarrowsTheFirstParameters()
+        {
+            string dpUnit = Path.GetTempFileName();
+            File.WriteAllLines(dpUnit, File.ReadAllLines("registers.txt").Select(line => line.StartsWith("1 ") ? "1 17488" : line));
+            using (new Controller(dpUnit))
+            using (FormDriver ui = new FormDriver())
+            {
+                ui.OpenPort();
+                ui.Click("btnDXread");
+                Assert.True(ui.WaitFor(() => Count(ui, "Successful Read") == 1));
+                Assert.Equal("DP", ui.Get<TextBox>("txt2000").Text);
+                Assert.Equal("High pressure switch", ui.Get<Label>("label10").Text);
+                Assert.False(ui.Get<Panel>("panel2").Visible);
+                Assert.Equal("Cond.fan start setp.in cooling mode(C01)", ui.Grid.Rows[0].Cells[0].Value);
+
+                ui.EditCell(0, 2, "50");
+                Assert.Equal(new[] { "Incorrect value!" }, ui.Messages);
+            }
+            File.Delete(dpUnit);
+        }
+
+        [Fact]
         public void ReadParametersFillsHexAndDec()
         {
             using (Controller controller = new Controller())
@@ -144,8 +166,13 @@ namespace SupervisorMonitor.Tests
                 ui.Get<ComboBox>("cb300002").SelectedItem = "Yes";
                 ui.Click("btn300000");
                 ui.Get<CheckBox>("ck30").Checked = false;
-                Assert.True(ui.WaitFor(() => controller.Lines.Length == 4));
-                Assert.Equal(new[] { "write 15 = 0x8032", "write 29 = 0x8005", "write 29 = 0x0000" }, controller.Lines.Skip(1));
+                ui.Get<CheckBox>("ck11").Checked = true;
+                ui.Get<CheckBox>("ck11H").Checked = true;
+                ui.Get<TextBox>("txtv11000H").Text = "5";
+                ui.Get<TextBox>("txtv11000L").Text = "10";
+                ui.Click("btn11000L");
+                Assert.True(ui.WaitFor(() => controller.Lines.Length == 5));
+                Assert.Equal(new[] { "write 15 = 0x8032", "write 29 = 0x8005", "write 29 = 0x0000", "write 10 = 0x858A" }, controller.Lines.Skip(1));
 
                 ui.Get<TextBox>("txtv16000").Text = "121";
                 ui.Click("btn16000");
@@ -154,7 +181,7 @@ namespace SupervisorMonitor.Tests
                 ui.Click("btn28000H");
                 Assert.Equal(new[] { " Set value is out of range!", " Set value is out of range!" }, ui.Messages);
                 Thread.Sleep(300);
-                Assert.Equal(4, controller.Lines.Length);
+                Assert.Equal(5, controller.Lines.Length);
             }
         }
 
