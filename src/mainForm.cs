@@ -497,9 +497,9 @@ namespace 三花串口监控软件_renmetec
 
         #region  串口事件，线程刷新
         /// <summary>
-        /// Adds a timestamped line to the status list. It goes through Invoke because callers run
-        /// on the serial or timer thread. The UI thread blocks until done, so this must not be
-        /// called while the UI thread waits on this thread.
+        /// Adds a timestamped line to the status list. It goes through BeginInvoke because callers
+        /// run on the serial or timer thread, which must not wait on the UI thread: closing the
+        /// port there waits for the serial thread.
         /// </summary>
         public void stateUpdate(byte u)
         {
@@ -516,7 +516,7 @@ namespace 三花串口监控软件_renmetec
                 listBox1.SelectedIndex = listBox1.Items.Count - 1;
             }
                 );
-            listBox1.Invoke(myDelegate);
+            listBox1.BeginInvoke(myDelegate);
         }
         #endregion
        
@@ -535,7 +535,7 @@ namespace 三花串口监控软件_renmetec
         {
 
             // This throws if no port is selected, because SelectedItem is null. OpenCom calls it
-            // outside its try block.
+            // inside its try block, so that counts as a failed connect.
             sp1.PortName = cbSerial.SelectedItem.ToString();
             sp1.BaudRate = Convert.ToInt32(cbBaudRate.Text);
             
@@ -580,20 +580,19 @@ namespace 三花串口监控软件_renmetec
             {
                 sp1.Close();
 
-                InitPort(); //初始化参数设置
-
                 try
                 {
+                    InitPort(); //初始化参数设置
+
+                    // Convert.ToUInt16 limits the interval to 65535 ms. Text that is not numeric
+                    // throws and is caught as a failed connect, before the port is opened.
+                    TimerT5.Interval = Convert.ToUInt16(txtT5.Text.Trim());
                     sp1.Open();
                     btnOpen.Text = "Close serial port";
                     labCondition.Text = "Serial port is connected";
                     labCondition.ForeColor = Color.Black;
                     panel1.Enabled = false;
                     btnSavenum.Enabled = true;
-                    // Convert.ToUInt16 limits the interval to 65535 ms. Text that is not numeric
-                    // throws and is caught as a failed connect, even though the port is already
-                    // open.
-                    TimerT5.Interval = Convert.ToUInt16(txtT5.Text.Trim());
                 }
                 catch
                 {
@@ -603,17 +602,17 @@ namespace 三花串口监控软件_renmetec
             }
             else
             {
-                InitPort(); //初始化参数设置
-
                 try
                 {
+                    InitPort(); //初始化参数设置
+
+                    TimerT5.Interval = Convert.ToUInt16(txtT5.Text.Trim());
                     sp1.Open();
                     btnOpen.Text = "Close serial port";
                     labCondition.Text = "Serial port is connected";
                     labCondition.ForeColor = Color.Black;
                     panel1.Enabled = false;
                     btnSavenum.Enabled = true;
-                    TimerT5.Interval = Convert.ToUInt16(txtT5.Text.Trim());
                 }
                 catch (Exception)
                 {
@@ -629,7 +628,7 @@ namespace 三花串口监控软件_renmetec
         #region m_send发送函数
         /// <summary>
         /// Only the first len bytes are written. len must not exceed m_send.Count, or Write throws
-        /// and the error is ignored.
+        /// and the failure is logged.
         /// </summary>
         public void ComDataSend(List<byte> m_send, int len) //发送
         {
@@ -648,7 +647,7 @@ namespace 三花串口监控软件_renmetec
             }
             catch (Exception)
             {
-
+                stateUpdate(12);
             }
         }
 
@@ -664,17 +663,18 @@ namespace 三花串口监控软件_renmetec
             }
             else
             {
-                // Close is used here and not Enabled = false, so TimerT5 is released. Reopening
-                // only changes its interval, and its Elapsed events will not fire again.
+                // TimerT5 is only stopped, not released, so that polling can resume after a
+                // reopen.
                 sp1.Close();
 
                 btnOpen.Text = "Open serial port";
                 labCondition.Text = "Serial port not connected";
                 labCondition.ForeColor = Color.Red;
                 panel1.Enabled = true;
-                TimerT5.Close();
-                // The parser state is reset so that a half-received frame does not carry over into
-                // the next session.
+                TimerT5.Enabled = false;
+                // The parser state and its buffer are reset so that a half-received frame does
+                // not carry over into the next session.
+                dataClear();
                 m_flag = 0;         //缓存标志
                 m_receivecount = 0;   //缓存有效数据标志
                 m_taskType = 4;    //无任务类型
@@ -725,13 +725,17 @@ namespace 三花串口监控软件_renmetec
                     (topByte == 0x90))
                 {
 
-                    // A function code is taken only as the second byte (count 1). A valid code
-                    // seen later while still in state 1 is ignored, and the count keeps rising.
+                    // A function code is taken only as the second byte (count 1). Any other
+                    // byte there sends the parser back to wait for 0x01.
                     if (m_receivecount == 1)
                     {
                         m_flag = 2;
                         m_receivebuf[1] = topByte;
                     }
+                }
+                else
+                {
+                    m_flag = 0;
                 }
             }
             else if ((m_flag == 2) && (m_receivecount == 2))
@@ -812,7 +816,7 @@ namespace 三花串口监控软件_renmetec
                 TimerT5.Enabled = true;
                 dataClear(); //清空缓存，异常则重新接收
             }
-            else if ((m_receivebuf[1] == 0x10) && (m_receivecount == 6))
+            else if ((m_receivebuf[1] == 0x10) && (m_receivecount == 8))
             {
                 m_receivebuf.TrimExcess();
                 stateUpdate(11);
@@ -824,7 +828,7 @@ namespace 三花串口监控软件_renmetec
                 TimerT5.Enabled = true;
                 dataClear(); //清空缓存
             }
-            else if ((m_receivebuf[1] == 0x10) && (m_receivecount > 6))
+            else if ((m_receivebuf[1] == 0x10) && (m_receivecount > 8))
             {
                 m_flag = 0;
                 m_receivecount = 0;
