@@ -710,7 +710,9 @@ namespace 三花串口监控软件_renmetec
         public void TimerT5send(object source, ElapsedEventArgs e)
         {
             //闭环读取
-            if (m_finishflag == 1 && m_taskType == 0)
+            // Only once Read data has made the polling frame: before that, an empty send would
+            // clear m_finishflag and the last request would be sent again as if it had failed.
+            if (m_finishflag == 1 && m_taskType == 0 && m_Dsentbuf1.Count > 0)
             {
                 ComDataSend(m_Dsentbuf1, m_Dsentbuf1.Count);
             }
@@ -755,9 +757,9 @@ namespace 三花串口监控软件_renmetec
             saveTimer.Enabled = false;
             if (myTable2.Columns.Count != 0)
             {
-                // The file name has minute resolution and FileMode.Create overwrites. Two flushes
-                // in the same minute therefore leave only the later rows.
-                FileStream fs2 = new FileStream(Application.StartupPath + "\\TestData" + DateTime.Now.ToString("yyyyMMdd-HHmm") + ".csv",FileMode.Create, FileAccess.Write);
+                // The file name has minute resolution, so a second flush in the same minute is
+                // appended to the file rather than replacing the earlier rows.
+                FileStream fs2 = new FileStream(Application.StartupPath + "\\TestData" + DateTime.Now.ToString("yyyyMMdd-HHmm") + ".csv",FileMode.Append, FileAccess.Write);
                 StreamWriter sw2 = new StreamWriter(fs2, Encoding.UTF8);
                 CSVtable(sw2);
                 sw2.Close();
@@ -778,7 +780,7 @@ namespace 三花串口监控软件_renmetec
         {
             if (myTable2.Columns.Count != 0)
             {
-                FileStream fs2 = new FileStream(Application.StartupPath + "\\TestData" + DateTime.Now.ToString("yyyyMMdd-HHmm") + ".csv", FileMode.Create, FileAccess.Write);
+                FileStream fs2 = new FileStream(Application.StartupPath + "\\TestData" + DateTime.Now.ToString("yyyyMMdd-HHmm") + ".csv", FileMode.Append, FileAccess.Write);
                 StreamWriter sw2 = new StreamWriter(fs2, Encoding.UTF8);
                 CSVtable(sw2);
                 sw2.Close();

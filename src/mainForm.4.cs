@@ -298,9 +298,10 @@ namespace 三花串口监控软件_renmetec
             {
                 try
                 {
-                    // myOK reflects only the most recent CellEndEdit check, which may have been on
-                    // another row. A click is blocked whenever the last edit failed.
-                    if (myOK == 1)
+                    // Each row keeps the outcome of its own last CellEndEdit check. Both rows of the
+                    // pair go into the register, so a click is blocked if either of them failed.
+                    int myPair = e.RowIndex - e.RowIndex % 2;
+                    if (!Equals(dataGridView1.Rows[myPair].Tag, (byte)0) && !Equals(dataGridView1.Rows[myPair + 1].Tag, (byte)0))
                     {
                         // The register address is read from column 4 of the clicked row itself,
                         // not from its partner row.
@@ -313,29 +314,31 @@ namespace 三花串口监控软件_renmetec
                         else
                         { myTemp = (ushort)(Convert.ToByte(dataGridView1.Rows[e.RowIndex - 1].Cells[2].Value) * 256 + Convert.ToByte(dataGridView1.Rows[e.RowIndex].Cells[2].Value)); }
                         // Any exception above, from a bad cell value or a missing partner row,
-                        // lands in the empty catch. In that case nothing is written and no message
-                        // is shown.
+                        // lands in the catch. In that case nothing is written and the range
+                        // message is shown.
                         OneWriteTask(myAddr, myTemp);
                     }
                     else
                     {
-                        // Shown only when the last edit failed its range check.
+                        // Shown when the last edit of either row failed its range check.
                         MessageBox.Show("Attention:Please write the value in the correct range!", "Warning");
                     }
                 }
                 catch
                 {
+                    MessageBox.Show("Attention:Please write the value in the correct range!", "Warning");
                 }
             }
         }
 
         /// <summary>
-        /// Range-checks column 2 of the edited row and records the outcome in myOK, which CellClick
-        /// requires to be 1 before writing. Bounds are inclusive. Rows with no case here (26, and
-        /// 30 onward) leave myOK unchanged from the previous edit.
+        /// Range-checks column 2 of the edited row and records the outcome in myOK and in the row's
+        /// Tag, which CellClick requires not to be 0 before writing. Bounds are inclusive. Rows
+        /// with no case here (26, and 30 onward) always pass.
         /// </summary>
         private void dataGridView1_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
+            myOK = 1;
             try
             {
                 // The column is not checked, so an edit in any column re-validates the column 2
@@ -582,7 +585,7 @@ namespace 三花串口监控软件_renmetec
                     }
                     else { myOK = 1; }
                 }
-                // Row 26 has no check. Editing it keeps whatever myOK held before.
+                // Row 26 has no check.
                 if (e.RowIndex == 27)
                 {
                     if (Convert.ToInt16(dataGridView1.Rows[e.RowIndex].Cells[2].Value) > 10 || Convert.ToInt16(dataGridView1.Rows[e.RowIndex].Cells[2].Value) < 1)
@@ -618,6 +621,7 @@ namespace 三花串口监控软件_renmetec
                 MessageBox.Show("Incorrect value!", "Error");
                 myOK = 0;
             }
+            dataGridView1.Rows[e.RowIndex].Tag = myOK;
         }
 
         private void panel1_Paint(object sender, PaintEventArgs e)
