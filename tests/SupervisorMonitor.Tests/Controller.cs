@@ -43,6 +43,13 @@ namespace SupervisorMonitor.Tests
             return Lines.Count(l => l == printed);
         }
 
+        // Bytes on the controller's end of the line, as if the controller had sent them.
+        public void Send(params byte[] bytes)
+        {
+            using (FileStream tty = new FileStream(Tty, FileMode.Open, FileAccess.Write, FileShare.ReadWrite, 1))
+                tty.Write(bytes, 0, bytes.Length);
+        }
+
         public void Pause()
         {
             Process.Start("kill", "-STOP " + device.Id).WaitForExit();

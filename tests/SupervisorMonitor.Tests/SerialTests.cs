@@ -25,9 +25,13 @@ namespace SupervisorMonitor.Tests
         [Fact]
         public void DetectOpensAndClosesThePort()
         {
-            using (new Controller())
+            using (Controller controller = new Controller())
             using (FormDriver ui = new FormDriver())
             {
+                ui.Click("btnOpen");
+                Assert.Equal("Serial port not connected", ui.Get<Label>("labCondition").Text);
+                Assert.Equal("Open serial port", ui.Get<Button>("btnOpen").Text);
+
                 ui.Click("button18");
                 Assert.Contains("/dev/ttyUSB0", ui.Get<ComboBox>("cbSerial").Items.Cast<string>());
                 Assert.Equal(0, ui.Get<ComboBox>("cbSerial").SelectedIndex);
@@ -40,11 +44,18 @@ namespace SupervisorMonitor.Tests
                 Assert.Equal("Serial port is connected", ui.Get<Label>("labCondition").Text);
                 Assert.False(ui.Get<Panel>("panel1").Enabled);
 
+                // closed half way through a reply: nothing of it is left for the next session
+                controller.Send(0x01, 0x03, 0x78, 0xAA, 0xBB, 0xCC);
+                Assert.True(ui.WaitFor(() => ui.Form.m_receivecount == 6));
                 ui.Click("btnOpen");
                 Assert.Equal("Serial port not connected", ui.Get<Label>("labCondition").Text);
                 Assert.Equal("Open serial port", ui.Get<Button>("btnOpen").Text);
                 Assert.Equal(0, ui.Form.m_flag);
                 Assert.Equal(4, ui.Form.m_taskType);
+
+                ui.Click("btnOpen");
+                ReadParameters(ui);
+                Assert.Equal(new object[] { "50", "60" }, new[] { ui.Grid.Rows[0].Cells[2].Value, ui.Grid.Rows[1].Cells[2].Value });
             }
         }
 
@@ -107,6 +118,12 @@ namespace SupervisorMonitor.Tests
                 Assert.Contains("read 50 count 60", controller.Lines);
                 Assert.Equal(new object[] { "32", "50", "3c", "60" }, new[] { ui.Grid.Rows[0].Cells[1].Value, ui.Grid.Rows[0].Cells[2].Value, ui.Grid.Rows[1].Cells[1].Value, ui.Grid.Rows[1].Cells[2].Value });
                 Assert.Equal("18", ui.Grid.Rows[100].Cells[2].Value);
+
+                // without Read data, nothing is polled or sent again
+                ui.WaitFor(() => false, 3500);
+                Assert.Equal(1, controller.Count("read 50 count 60"));
+                Assert.Equal(0, Count(ui, "Sending Failure"));
+                Assert.Equal("", ui.Get<TextBox>("txt1000").Text);
             }
         }
 
@@ -126,6 +143,11 @@ namespace SupervisorMonitor.Tests
                 ui.EditCell(2, 2, "81");
                 ui.ClickCell(2, 3);
                 Assert.Equal(new[] { "Incorrect value!", "Attention:Please write the value in the correct range!" }, ui.Messages);
+
+                // a valid edit of another row leaves this pair refused
+                ui.EditCell(4, 2, "10");
+                ui.ClickCell(3, 3);
+                Assert.Equal(3, ui.Messages.Count);
                 Thread.Sleep(300);
                 Assert.Equal(1, controller.Lines.Count(line => line.StartsWith("write")));
             }
@@ -194,6 +216,8 @@ namespace SupervisorMonitor.Tests
                 ui.Click("btnSavenum");
                 Assert.Equal(new[] { "Please open the serial port first!" }, ui.Messages);
 
+                // both logs below stop within one minute, so they go to one file
+                ui.WaitFor(() => DateTime.Now.Second < 40, 25000);
                 ui.OpenPort();
                 ui.Click("btnDXread");
                 Assert.True(ui.WaitFor(() => Count(ui, "Successful Read") == 1));
@@ -207,14 +231,22 @@ namespace SupervisorMonitor.Tests
                 ui.WaitFor(() => false, 300);
                 int replies = Count(ui, "Successful Read") - 1;
                 ui.Click("btnSavenum");
+                ui.Click("btnSavenum");
+                controller.Resume();
+                Assert.True(ui.WaitFor(() => Count(ui, "Successful Read") >= replies + 3));
+                controller.Pause();
+                ui.WaitFor(() => false, 300);
+                replies = Count(ui, "Successful Read") - 1;
+                ui.Click("btnSavenum");
                 controller.Resume();
 
                 FileInfo csv = new DirectoryInfo(Application.StartupPath).GetFiles("TestData*.csv").Single(file => file.LastWriteTime > started);
                 string[] lines = File.ReadAllLines(csv.FullName);
                 csv.Delete();
                 Assert.StartsWith("Time,Software version,DP/BP,Unit type,", lines[0]);
-                Assert.Equal(replies, lines.Length - 1);
-                Assert.All(lines.Skip(1), line => Assert.Contains(",2.2,BP,3,", line));
+                string[] rows = lines.Where(line => !line.StartsWith("Time,")).ToArray();
+                Assert.Equal(replies, rows.Length);
+                Assert.All(rows, line => Assert.Contains(",2.2,BP,3,", line));
                 Assert.Equal("Start data log", ui.Get<Button>("btnSavenum").Text);
             }
         }
