@@ -20,11 +20,11 @@ namespace 三花串口监控软件_renmetec
         public void receiveShow(List<byte> receivebuf)
         {
             // Word at bytes 3-4 scaled by 0.1. Example: 0x00 0x7B = 123, shown as "12.3".
-            this.txt1000.Text = (((float)((int)receivebuf[3] * 256 + (int)receivebuf[4])) * 0.1).ToString("f1");
+            this.txt1000.Text = ((receivebuf[3] * 256 + receivebuf[4]) * 0.1).ToString("f1");
             // Bytes 5-6 equal to ASCII "DP" select the DP layout. Any other value falls through to
             // BP. This choice relabels the shared fields and sets the D0/D1 limits for grid rows 0
             // and 1.
-            if (((int)receivebuf[5] == (int)'D') && ((int)receivebuf[6] == (int)'P'))
+            if ((receivebuf[5] == 'D') && (receivebuf[6] == 'P'))
             {
                 this.txt2000.Text = "DP";
                 this.label10.Text = "High pressure switch";
@@ -42,10 +42,10 @@ namespace 三花串口监控软件_renmetec
                 this.panel2.Visible = false;
                 this.dataGridView1.Rows[0].Cells[0].Value = "Cond.fan start setp.in cooling mode(C01)";
                 this.dataGridView1.Rows[1].Cells[0].Value = "Cond.fan stop setp.in cooling mode(C02)";
-                this.D0max = (int)30;
-                this.D0min = (int)26;
-                this.D1max = (int)22;
-                this.D1min = (int)18;
+                this.D0max = 30;
+                this.D0min = 26;
+                this.D1max = 22;
+                this.D1min = 18;
             }
             else
             {
@@ -63,22 +63,22 @@ namespace 三花串口监控软件_renmetec
                 this.label43.Visible = true;
                 this.txt47000.Visible = true;
                 this.panel2.Visible = true;
-                this.dataGridView1.Rows[0].Cells[0].Value = ("f1 frequency setting");
-                this.dataGridView1.Rows[1].Cells[0].Value = ( "f1 running time setting(C01)");
-                this.D0max = (int)70;
-                this.D0min = (int)35;
-                this.D1max = (int)180;
-                this.D1min = (int)30;
+                this.dataGridView1.Rows[0].Cells[0].Value = "f1 frequency setting";
+                this.dataGridView1.Rows[1].Cells[0].Value = "f1 running time setting(C01)";
+                this.D0max = 70;
+                this.D0min = 35;
+                this.D1max = 180;
+                this.D1min = 30;
             }
            
             // Both bytes and the word are shown plus one, so a raw 0 appears as 1.
-            this.txt11000H.Text = ((int)receivebuf[23] + 1).ToString();
-            this.txt11000L.Text = ((int)receivebuf[24] + 1).ToString();
-            this.txt12000.Text = (((int)receivebuf[25] * 256 + (int)receivebuf[26]) + 1).ToString();
+            this.txt11000H.Text = (receivebuf[23] + 1).ToString();
+            this.txt11000L.Text = (receivebuf[24] + 1).ToString();
+            this.txt12000.Text = ((receivebuf[25] * 256 + receivebuf[26]) + 1).ToString();
 
             // Each bit of byte 28 is one input flag, from bit 0 up to bit 7. Bit 7 picks between
             // two modes rather than yes/no.
-            if (((int)receivebuf[28] & 1) == 1)
+            if ((receivebuf[28] & 1) == 1)
             {
                 this.txt130000.Text = "Yes";
             }
@@ -87,7 +87,7 @@ namespace 三花串口监控软件_renmetec
                 this.txt130000.Text = "No";
             }
 
-            if (((int)receivebuf[28] & 2) == 2)
+            if ((receivebuf[28] & 2) == 2)
             {
                 this.txt130001.Text = "Yes";
             }
@@ -96,7 +96,7 @@ namespace 三花串口监控软件_renmetec
                 this.txt130001.Text = "No";
             }
 
-            if (((int)receivebuf[28] & 4) == 4)
+            if ((receivebuf[28] & 4) == 4)
             {
                 this.txt130002.Text = "Yes";
             }
@@ -105,7 +105,7 @@ namespace 三花串口监控软件_renmetec
                 this.txt130002.Text = "No";
             }
 
-            if (((int)receivebuf[28] & 8) == 8)
+            if ((receivebuf[28] & 8) == 8)
             {
                 this.txt130003.Text = "Yes";
             }
@@ -114,7 +114,7 @@ namespace 三花串口监控软件_renmetec
                 this.txt130003.Text = "No";
             }
 
-            if (((int)receivebuf[28] & 16) == 16)
+            if ((receivebuf[28] & 16) == 16)
             {
                 this.txt130004.Text = "Yes";
             }
@@ -123,7 +123,7 @@ namespace 三花串口监控软件_renmetec
                 this.txt130004.Text = "No";
             }
 
-            if (((int)receivebuf[28] & 32) == 32)
+            if ((receivebuf[28] & 32) == 32)
             {
                 this.txt130005.Text = "Yes";
             }
@@ -132,7 +132,7 @@ namespace 三花串口监控软件_renmetec
                 this.txt130005.Text = "No";
             }
 
-            if (((int)receivebuf[28] & 64) == 64)
+            if ((receivebuf[28] & 64) == 64)
             {
                 this.txt130006.Text = "Yes";
             }
@@ -141,7 +141,7 @@ namespace 三花串口监控软件_renmetec
                 this.txt130006.Text = "No";
             }
 
-            if (((int)receivebuf[28] & 128) == 128)
+            if ((receivebuf[28] & 128) == 128)
             {
                 this.txt130007.Text = "Fresh air";
             }
@@ -151,7 +151,7 @@ namespace 三花串口监控软件_renmetec
             }
 
             // Only bit 0 of byte 27, the high byte of this word, is used.
-            if (((int)receivebuf[27] & 0x01) == 0x01)
+            if ((receivebuf[27] & 0x01) == 0x01)
             {
                 this.txt130008.Text = "Fail";
             }
@@ -160,7 +160,7 @@ namespace 三花串口监控软件_renmetec
                 this.txt130008.Text = "OK";
             }
 
-            if (((int)receivebuf[32] & 1) == 1)
+            if ((receivebuf[32] & 1) == 1)
             {
                 this.txt150000.Text = "Yes";
             }
@@ -169,7 +169,7 @@ namespace 三花串口监控软件_renmetec
                 this.txt150000.Text = "No";
             }
 
-            if (((int)receivebuf[32] & 2) == 2)
+            if ((receivebuf[32] & 2) == 2)
             {
                 this.txt150001.Text = "Yes";
             }
@@ -178,7 +178,7 @@ namespace 三花串口监控软件_renmetec
                 this.txt150001.Text = "No";
             }
 
-            if (((int)receivebuf[32] & 4) == 4)
+            if ((receivebuf[32] & 4) == 4)
             {
                 this.txt150002.Text = "Yes";
             }
@@ -187,7 +187,7 @@ namespace 三花串口监控软件_renmetec
                 this.txt150002.Text = "No";
             }
 
-            if (((int)receivebuf[32] & 8) == 8)
+            if ((receivebuf[32] & 8) == 8)
             {
                 this.txt150003.Text = "Yes";
             }
@@ -196,7 +196,7 @@ namespace 三花串口监控软件_renmetec
                 this.txt150003.Text = "No";
             }
 
-            if (((int)receivebuf[32] & 16) == 16)
+            if ((receivebuf[32] & 16) == 16)
             {
                 this.txt150004.Text = "Yes";
             }
@@ -205,7 +205,7 @@ namespace 三花串口监控软件_renmetec
                 this.txt150004.Text = "No";
             }
 
-            if (((int)receivebuf[32] & 32) == 32)
+            if ((receivebuf[32] & 32) == 32)
             {
                 this.txt150005.Text = "Yes";
             }
@@ -214,7 +214,7 @@ namespace 三花串口监控软件_renmetec
                 this.txt150005.Text = "No";
             }
 
-            if (((int)receivebuf[32] & 64) == 64)
+            if ((receivebuf[32] & 64) == 64)
             {
                 this.txt150006.Text = "Yes";
             }
@@ -223,7 +223,7 @@ namespace 三花串口监控软件_renmetec
                 this.txt150006.Text = "No";
             }
 
-            if (((int)receivebuf[32] & 128) == 128)
+            if ((receivebuf[32] & 128) == 128)
             {
                 this.txt150007.Text = "Short-circuit";
             }
@@ -232,9 +232,9 @@ namespace 三花串口监控软件_renmetec
                 this.txt150007.Text = "Open-circuit";
             }
 
-            this.txt10.Text = ((int)receivebuf[21] * 256 + (int)receivebuf[22]).ToString();
+            this.txt10.Text = (receivebuf[21] * 256 + receivebuf[22]).ToString();
 
-            this.txt14000.Text = ((int)receivebuf[29] * 256 + (int)receivebuf[30]).ToString();
+            this.txt14000.Text = (receivebuf[29] * 256 + receivebuf[30]).ToString();
             // Temperatures arrive as signed tenths of ℃. ℉ = raw*0.18+32 avoids a separate divide.
             // Example: raw 250 is 25.0 ℃, which gives 77 ℉.
             this.txt16000.Text = ((myTemp(receivebuf[33], receivebuf[34]) * 0.18) + 32).ToString("f0") + "℉";
@@ -251,18 +251,14 @@ namespace 三花串口监控软件_renmetec
             this.txtc20000.Text = (myTemp(receivebuf[41], receivebuf[42]) * 0.1).ToString("f1") + "℃";
             this.txtc21000.Text = (myTemp(receivebuf[43], receivebuf[44]) * 0.1).ToString("f1") + "℃";
 
-            int c = Convert.ToInt32((int)receivebuf[45] * 256 + (int)receivebuf[46]);
             // Raw counts are divided by 1450 to give the value shown with three decimals. Example:
             // 2900 shows as "2.000".
-            float x = (float)c / 1450;
-            this.txt22000.Text = x.ToString("f3");
-            int d = Convert.ToInt32((int)receivebuf[47] * 256 + (int)receivebuf[48]);
-            float y = (float)d / 1450;
-            this.txt23000.Text = y.ToString("f3");
-            this.txt24000.Text = (((int)receivebuf[49] * 256 + (int)receivebuf[50]) * 0.1).ToString() + "%";
-            this.txt25000.Text = (((int)receivebuf[51] * 256 + (int)receivebuf[52]) * 0.1).ToString() + "%";
+            this.txt22000.Text = ((float)(receivebuf[45] * 256 + receivebuf[46]) / 1450).ToString("f3");
+            this.txt23000.Text = ((float)(receivebuf[47] * 256 + receivebuf[48]) / 1450).ToString("f3");
+            this.txt24000.Text = ((receivebuf[49] * 256 + receivebuf[50]) * 0.1).ToString() + "%";
+            this.txt25000.Text = ((receivebuf[51] * 256 + receivebuf[52]) * 0.1).ToString() + "%";
 
-            if (((int)receivebuf[54] & 1) == 1)
+            if ((receivebuf[54] & 1) == 1)
             {
                 this.txt260000.Text = "Yes";
             }
@@ -271,7 +267,7 @@ namespace 三花串口监控软件_renmetec
                 this.txt260000.Text = "No";
             }
 
-            if (((int)receivebuf[54] & 2) == 2)
+            if ((receivebuf[54] & 2) == 2)
             {
                 this.txt260001.Text = "Yes";
             }
@@ -280,7 +276,7 @@ namespace 三花串口监控软件_renmetec
                 this.txt260001.Text = "No";
             }
 
-            if (((int)receivebuf[54] & 4) == 4)
+            if ((receivebuf[54] & 4) == 4)
             {
                 this.txt260002.Text = "Yes";
             }
@@ -289,7 +285,7 @@ namespace 三花串口监控软件_renmetec
                 this.txt260002.Text = "No";
             }
 
-            if (((int)receivebuf[54] & 8) == 8)
+            if ((receivebuf[54] & 8) == 8)
             {
                 this.txt260003.Text = "Yes";
             }
@@ -297,12 +293,12 @@ namespace 三花串口监控软件_renmetec
             {
                 this.txt260003.Text = "No";
             }
-            this.txt27000.Text = ((int)receivebuf[55] * 256 + (int)receivebuf[56]).ToString();
+            this.txt27000.Text = (receivebuf[55] * 256 + receivebuf[56]).ToString();
             this.txt28000H.Text = receivebuf[57].ToString();
             this.txt28000L.Text = receivebuf[58].ToString();
-            this.txt29000.Text = ((int)receivebuf[59] * 256 + (int)receivebuf[60]).ToString();
+            this.txt29000.Text = (receivebuf[59] * 256 + receivebuf[60]).ToString();
 
-            if (((int)receivebuf[62] & 1) == 1)
+            if ((receivebuf[62] & 1) == 1)
             {
                 this.txt300000.Text = "Yes";
             }
@@ -311,7 +307,7 @@ namespace 三花串口监控软件_renmetec
                 this.txt300000.Text = "No";
             }
 
-            if (((int)receivebuf[62] & 2) == 2)
+            if ((receivebuf[62] & 2) == 2)
             {
                 this.txt300001.Text = "Yes";
             }
@@ -320,7 +316,7 @@ namespace 三花串口监控软件_renmetec
                 this.txt300001.Text = "No";
             }
 
-            if (((int)receivebuf[62] & 4) == 4)
+            if ((receivebuf[62] & 4) == 4)
             {
                 this.txt300002.Text = "Yes";
             }
@@ -329,7 +325,7 @@ namespace 三花串口监控软件_renmetec
                 this.txt300002.Text = "No";
             }
 
-            if (((int)receivebuf[62] & 8) == 8)
+            if ((receivebuf[62] & 8) == 8)
             {
                 this.txt300003.Text = "Yes";
             }
@@ -338,7 +334,7 @@ namespace 三花串口监控软件_renmetec
                 this.txt300003.Text = "No";
             }
 
-            if (((int)receivebuf[62] & 16) == 16)
+            if ((receivebuf[62] & 16) == 16)
             {
                 this.txt300004.Text = "Yes";
             }
@@ -358,53 +354,49 @@ namespace 三花串口监控软件_renmetec
 
             // Codes 0..49 index the myGZ text table, and larger codes are shown as plain numbers.
             // myGZ must therefore have at least 50 entries.
-            if ((int)receivebuf[73] * 256 + (int)receivebuf[74] > 49)
+            if (receivebuf[73] * 256 + receivebuf[74] > 49)
             {
-                this.txt36000.Text = ((int)receivebuf[73] * 256 + (int)receivebuf[74]).ToString();
+                this.txt36000.Text = (receivebuf[73] * 256 + receivebuf[74]).ToString();
             }
             else
             {
-                this.txt36000.Text = myGZ[(int)receivebuf[73] * 256 + (int)receivebuf[74]];
+                this.txt36000.Text = myGZ[receivebuf[73] * 256 + receivebuf[74]];
             }
 
-            // Bytes 75 and 76 are each a signed 8-bit value. When the top bit is set, 256-b
-            // negated gives the two's-complement value. Example: 0xFE becomes -2.
-            if (((int)receivebuf[75] & 128) == 128)
+            // Bytes 75 and 76 are each a signed 8-bit value. When the top bit is set, b-256
+            // gives the two's-complement value. Example: 0xFE becomes -2.
+            if ((receivebuf[75] & 128) == 128)
             {
-                int ge = 256 - (int)receivebuf[75];
-                ge = ge * -1;
-                this.txt37000H.Text = ge.ToString();
+                this.txt37000H.Text = (receivebuf[75] - 256).ToString();
             }
             else
             {
                 this.txt37000H.Text = receivebuf[75].ToString();
             }
 
-            if (((int)receivebuf[76] & 128) == 128)
+            if ((receivebuf[76] & 128) == 128)
             {
-                int shi = 256 - (int)receivebuf[76];
-                shi = shi * -1;
-                this.txt37000L.Text = shi.ToString();
+                this.txt37000L.Text = (receivebuf[76] - 256).ToString();
             }
             else
             {
                 this.txt37000L.Text = receivebuf[76].ToString();
             }
 
-            this.txt38000.Text = ((int)receivebuf[77] * 256 + (int)receivebuf[78]).ToString() + "%";
-            this.txt39000.Text = (((int)receivebuf[79] * 256 + (int)receivebuf[80]) * 0.1).ToString();
-            this.txt40000.Text = (((int)receivebuf[81] * 256 + (int)receivebuf[82]) * 0.01).ToString();
-            this.txt41000.Text = (((int)receivebuf[83] * 256 + (int)receivebuf[84]) * 0.01).ToString();
+            this.txt38000.Text = (receivebuf[77] * 256 + receivebuf[78]).ToString() + "%";
+            this.txt39000.Text = ((receivebuf[79] * 256 + receivebuf[80]) * 0.1).ToString();
+            this.txt40000.Text = ((receivebuf[81] * 256 + receivebuf[82]) * 0.01).ToString();
+            this.txt41000.Text = ((receivebuf[83] * 256 + receivebuf[84]) * 0.01).ToString();
             // These words are shown in hex without a prefix or padding.
-            this.txt42000.Text = Convert.ToString((int)receivebuf[85] * 256 + (int)receivebuf[86],16);
-            this.txt43000.Text = Convert.ToString((int)receivebuf[87] * 256 + (int)receivebuf[88], 16);
-            this.txt44000.Text = Convert.ToString((int)receivebuf[89] * 256 + (int)receivebuf[90], 16);
-            this.txt45000.Text = ((int)receivebuf[91] * 256 + (int)receivebuf[92]).ToString();
+            this.txt42000.Text = Convert.ToString(receivebuf[85] * 256 + receivebuf[86],16);
+            this.txt43000.Text = Convert.ToString(receivebuf[87] * 256 + receivebuf[88], 16);
+            this.txt44000.Text = Convert.ToString(receivebuf[89] * 256 + receivebuf[90], 16);
+            this.txt45000.Text = (receivebuf[91] * 256 + receivebuf[92]).ToString();
             this.txt46000.Text = Convert.ToString(myTemp(receivebuf[93], receivebuf[94]));
             this.txt47000.Text = Convert.ToString(myTemp(receivebuf[95], receivebuf[96]));
-            this.txt48000.Text = (((int)receivebuf[97] * 256 + (int)receivebuf[98]) * 0.1).ToString();
-            this.txt49000.Text = ((int)receivebuf[99] * 256 + (int)receivebuf[100]).ToString() + "%";
-            this.txt50000.Text = ((int)receivebuf[101] * 256 + (int)receivebuf[102]).ToString() + "%";
+            this.txt48000.Text = ((receivebuf[97] * 256 + receivebuf[98]) * 0.1).ToString();
+            this.txt49000.Text = (receivebuf[99] * 256 + receivebuf[100]).ToString() + "%";
+            this.txt50000.Text = (receivebuf[101] * 256 + receivebuf[102]).ToString() + "%";
 
             // Rows are kept only while logging is on, meaning Numflag is 1. Each key must match a
             // column made in myTablecolumns, otherwise the DataRow indexer throws.
