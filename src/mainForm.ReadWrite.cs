@@ -517,10 +517,9 @@ namespace 三花串口监控软件_renmetec
             m_D.Add(strHex(num)[0]);
             m_D.Add(strHex(num)[1]);
             //生成校验码
-            byte[] CRCbuf = new byte[2];
             // The CRC covers exactly the six header bytes added above, so it must be computed
             // before the CRC bytes are appended.
-            CRCbuf = GetCRC16(m_D, 6);//前6个字节
+            byte[] CRCbuf = GetCRC16(m_D, 6);//前6个字节
             m_D.Add(CRCbuf[1]);
             m_D.Add(CRCbuf[0]);
         }
@@ -577,8 +576,7 @@ namespace 三花串口监控软件_renmetec
             m_sentbuf.Add(byteHex(sdz)[0]);
             m_sentbuf.Add(byteHex(sdz)[1]);
 
-            byte[] CRCbuf = new byte[2];
-            CRCbuf = GetCRC16(m_sentbuf, 6);
+            byte[] CRCbuf = GetCRC16(m_sentbuf, 6);
             m_sentbuf.Add(CRCbuf[1]);
             m_sentbuf.Add(CRCbuf[0]);
 
@@ -608,10 +606,9 @@ namespace 三花串口监控软件_renmetec
                 m_sentbuf.Add(sdz[i]);
             }
             //生成效验码
-            byte[] CRCbuf = new byte[2];
             // Seven header bytes (slave, function, two address, two count, byte count) plus the
             // data, so the CRC covers every byte already in m_sentbuf.
-            CRCbuf = GetCRC16(m_sentbuf, sdz.Length + 7);
+            byte[] CRCbuf = GetCRC16(m_sentbuf, sdz.Length + 7);
             m_sentbuf.Add(CRCbuf[1]);
             m_sentbuf.Add(CRCbuf[0]);
 
@@ -693,8 +690,7 @@ namespace 三花串口监控软件_renmetec
             byte[] myByte = new byte[2];
             myByte[0] = b;
             myByte[1] = a;
-            short c = BitConverter.ToInt16(myByte, 0);
-            return c;
+            return BitConverter.ToInt16(myByte, 0);
         }
 
         #endregion
