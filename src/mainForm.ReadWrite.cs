@@ -363,8 +363,8 @@ namespace 三花串口监控软件_renmetec
                 this.txt36000.Text = myGZ[receivebuf[73] * 256 + receivebuf[74]];
             }
 
-            // Bytes 75 and 76 are each a signed 8-bit value. When the top bit is set, b-256
-            // gives the two's-complement value. Example: 0xFE becomes -2.
+            // Bytes 75 and 76 are each a signed 8-bit value. When the top bit is set, the byte
+            // minus 256 gives the two's-complement value. Example: 0xFE becomes -2.
             if ((receivebuf[75] & 128) == 128)
             {
                 this.txt37000H.Text = (receivebuf[75] - 256).ToString();
@@ -647,10 +647,10 @@ namespace 三花串口监控软件_renmetec
         #region
 
         /*通过数据报中的功能代码来提示错误 */
-        public string malFunction(byte m_tpb)
+        public string malFunction(byte code)
         {
             string s = "Unknown Error";
-            switch (m_tpb)
+            switch (code)
             {
                 case 0x1:
                     s = "Illegal\u2002Function"; break;
@@ -681,15 +681,15 @@ namespace 三花串口监控软件_renmetec
         }
 
         /// <summary>
-        /// Combines a high byte a and low byte b into a signed 16-bit value. The bytes are swapped
+        /// Combines a high byte and a low byte into a signed 16-bit value. The bytes are swapped
         /// into the array because BitConverter reads little-endian on this platform. Example:
-        /// a=0xFF, b=0x38 gives 0xFF38 = -200, which callers scale by 0.1 to -20.0 ℃.
+        /// high=0xFF, low=0x38 gives 0xFF38 = -200, which callers scale by 0.1 to -20.0 ℃.
         /// </summary>
-        private short myTemp(byte a, byte b)
+        private short myTemp(byte high, byte low)
         {
             byte[] myByte = new byte[2];
-            myByte[0] = b;
-            myByte[1] = a;
+            myByte[0] = low;
+            myByte[1] = high;
             return BitConverter.ToInt16(myByte, 0);
         }
 
@@ -893,15 +893,15 @@ namespace 三花串口监控软件_renmetec
         private void btnEEwrite_Click(object sender, EventArgs e)
         {
             m_taskType = 2;//写入
-            byte[] bit = new byte[120];
+            byte[] bytes = new byte[120];
             for (int i = 0; i < 120; i++)
             {
-                bit[i] = Convert.ToByte(dataGridView1.Rows[i].Cells[2].Value);
+                bytes[i] = Convert.ToByte(dataGridView1.Rows[i].Cells[2].Value);
             }
             TimerT5.Enabled = false;//停止定时读取
             // The 120 bytes are written as 60 registers. The byte count of 120 fits the
             // single-byte field.
-            WriteTask("00050", "60", bit);
+            WriteTask("00050", "60", bytes);
         }
 
     }

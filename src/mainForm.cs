@@ -472,11 +472,11 @@ namespace 三花串口监控软件_renmetec
         /// <summary>
         /// Same big-endian split for a number: 300 gives 0x01 and 0x2C.
         /// </summary>
-        public byte[] byteHex(ushort str)
+        public byte[] byteHex(ushort value)
         {
             byte[] x = new byte[2];
-            x[0] = (byte)((str & 0xff00) >> 8);
-            x[1] = (byte)(str & 0x00ff);
+            x[0] = (byte)((value & 0xff00) >> 8);
+            x[1] = (byte)(value & 0x00ff);
             return x;
         }
         #endregion
@@ -501,7 +501,7 @@ namespace 三花串口监控软件_renmetec
         /// run on the serial or timer thread, which must not wait on the UI thread: closing the
         /// port there waits for the serial thread.
         /// </summary>
-        public void stateUpdate(byte u)
+        public void stateUpdate(byte code)
         {
             CrossAppDomainDelegate myDelegate = new CrossAppDomainDelegate(delegate()
             {
@@ -512,7 +512,7 @@ namespace 三花串口监控软件_renmetec
                     listBox1.Items.Clear(); //防止数据量太大，卡死
                 }
 
-                listBox1.Items.Add(System.DateTime.Now.ToString("MM/dd HH:mm:ss") + " " + malFunction(u));
+                listBox1.Items.Add(System.DateTime.Now.ToString("MM/dd HH:mm:ss") + " " + malFunction(code));
                 listBox1.SelectedIndex = listBox1.Items.Count - 1;
             }
                 );
