@@ -53,7 +53,10 @@ namespace SupervisorMonitor.Tests
                 }
             });
             thread.Start();
-            thread.Join();
+            // Mono's windows on that thread may wait on this one, which made the first windows:
+            // it keeps pumping while it waits, and waits no longer than the test needs.
+            for (int i = 0; i < 1000 && !thread.Join(10); i++)
+                Application.DoEvents();
             Assert.True(allClosed);
         }
     }
